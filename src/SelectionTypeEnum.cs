@@ -1,0 +1,8 @@
+namespace ZalnoTro
+{
+    public enum SelectionTypeEnum
+    {
+        Frame,
+        SolidRectangle
+    }
+}
