@@ -22,8 +22,10 @@ namespace ZalnoTro
         private void btnSettings_Click(object sender, EventArgs e)
         {
             // frmSettings casts its Owner to frmMain, so the dialog is shown owned by this form.
-            frmSettings settings = new frmSettings();
-            settings.ShowDialog(this);
+            using (frmSettings settings = new frmSettings())
+            {
+                settings.ShowDialog(this);
+            }
         }
     }
 }
