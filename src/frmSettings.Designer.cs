@@ -16,7 +16,7 @@ namespace ZalnoTro
         private void InitializeComponent()
         {
             this.tabGeneral = new System.Windows.Forms.TabPage();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.gbxHotKey = new System.Windows.Forms.GroupBox();
             this.ctrlHotKey = new ZalnoTro.HotKeyControl();
             this.gbxImageType = new System.Windows.Forms.GroupBox();
             this.lbFileType = new System.Windows.Forms.Label();
@@ -55,7 +55,7 @@ namespace ZalnoTro
             this.btnCancel = new System.Windows.Forms.Button();
             this.dlgCaptureDirectory = new System.Windows.Forms.FolderBrowserDialog();
             this.tabGeneral.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.gbxHotKey.SuspendLayout();
             this.gbxImageType.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudJpegQuality)).BeginInit();
             this.tabMain.SuspendLayout();
@@ -72,7 +72,7 @@ namespace ZalnoTro
             // tabGeneral
             // 
             this.tabGeneral.BackColor = System.Drawing.SystemColors.Control;
-            this.tabGeneral.Controls.Add(this.groupBox1);
+            this.tabGeneral.Controls.Add(this.gbxHotKey);
             this.tabGeneral.Controls.Add(this.gbxImageType);
             this.tabGeneral.Controls.Add(this.chkRunOnStartup);
             this.tabGeneral.Location = new System.Drawing.Point(4, 22);
@@ -82,16 +82,16 @@ namespace ZalnoTro
             this.tabGeneral.TabIndex = 0;
             this.tabGeneral.Text = "General";
             // 
-            // groupBox1
+            // gbxHotKey
             // 
-            this.groupBox1.BackColor = System.Drawing.SystemColors.Control;
-            this.groupBox1.Controls.Add(this.ctrlHotKey);
-            this.groupBox1.Location = new System.Drawing.Point(7, 89);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(276, 117);
-            this.groupBox1.TabIndex = 3;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "HotKey";
+            this.gbxHotKey.BackColor = System.Drawing.SystemColors.Control;
+            this.gbxHotKey.Controls.Add(this.ctrlHotKey);
+            this.gbxHotKey.Location = new System.Drawing.Point(7, 89);
+            this.gbxHotKey.Name = "gbxHotKey";
+            this.gbxHotKey.Size = new System.Drawing.Size(276, 117);
+            this.gbxHotKey.TabIndex = 3;
+            this.gbxHotKey.TabStop = false;
+            this.gbxHotKey.Text = "HotKey";
             // 
             // ctrlHotKey
             // 
@@ -546,7 +546,7 @@ namespace ZalnoTro
             this.Load += new System.EventHandler(this.frmSettings_Load);
             this.tabGeneral.ResumeLayout(false);
             this.tabGeneral.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
+            this.gbxHotKey.ResumeLayout(false);
             this.gbxImageType.ResumeLayout(false);
             this.gbxImageType.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudJpegQuality)).EndInit();
@@ -603,7 +603,7 @@ namespace ZalnoTro
         private System.Windows.Forms.RadioButton rbtnSolidRectangle;
         private System.Windows.Forms.RadioButton rbtnFrame;
         private HotKeyControl ctrlHotKey;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox gbxHotKey;
         private System.Windows.Forms.RadioButton rbtnAutoNaming;
         private System.Windows.Forms.RadioButton rbtnAskForFileName;
     }
