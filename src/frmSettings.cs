@@ -236,9 +236,8 @@ namespace ZalnoTro
 
         private void cmbImageType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Index 2 is the "JPEG (*.jpg)" item. Load checks ImageTypeEnum.JPEG instead, so both
-            // must stay at the same position.
-            if (cmbImageType.SelectedIndex == 2)
+            // The item order of cmbImageType follows the values of ImageTypeEnum.
+            if (cmbImageType.SelectedIndex == (int)ImageTypeEnum.JPEG)
             {
                 lbJpegQuality.Enabled = true;
                 nudJpegQuality.Enabled = true;
