@@ -22,8 +22,7 @@ namespace ZalnoTro
 
         private void btnBrowseCapture_Click(object sender, EventArgs e)
         {
-            DialogResult result = dlgCaptureDirectory.ShowDialog();
-            if (result == DialogResult.OK)
+            if (dlgCaptureDirectory.ShowDialog() == DialogResult.OK)
             {
                 tbxCaptureDirectory.Text = dlgCaptureDirectory.SelectedPath;
             }
@@ -124,8 +123,8 @@ namespace ZalnoTro
             // The combo index is turned into an enum name and parsed back, so the item order in
             // cmbImageType must match the values of ImageTypeEnum. An index with no defined name
             // gives a null name, and Enum.Parse throws on it.
-            settings.ImgType = (ImageTypeEnum)(Enum.Parse(typeof(ImageTypeEnum),
-                Enum.GetName(typeof(ImageTypeEnum), cmbImageType.SelectedIndex)));
+            settings.ImgType = (ImageTypeEnum)Enum.Parse(typeof(ImageTypeEnum),
+                Enum.GetName(typeof(ImageTypeEnum), cmbImageType.SelectedIndex));
 
             settings.Quality = (int)nudJpegQuality.Value;
 
